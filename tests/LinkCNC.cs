@@ -14,10 +14,14 @@ namespace obtaNo.Tests
         public List<byte[]> Sent = new List<byte[]>();
         public byte[] Reply;
         public string Dir;
+        public ListBox Prg;
 
-        public LinkCNC(string dir) : base(Path.Combine(dir, "obtaNo.exe"), new ListBox())
+        public LinkCNC(string dir) : this(dir, new ListBox()) { }
+
+        LinkCNC(string dir, ListBox lb) : base(Path.Combine(dir, "obtaNo.exe"), lb)
         {
             Dir = dir;
+            Prg = lb;
         }
 
         public static string NewDir()
