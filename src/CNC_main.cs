@@ -298,9 +298,6 @@ namespace CNC
                         interp.fl_G92 = FL_G92_STATES.COORD_REC;
                     break;
 
-                case ComTypes.CNC_SEND_MOVE:
-                    break;
-
                 default:
                     Gener.DataIn(curCom, buffer);
                     break;
@@ -369,7 +366,7 @@ namespace CNC
 
             if (State == CNCStates.RUNNING && interp.HaveLongMs)
                 interp.processLongM();
-            else if (!fl_Move && !interp.fl_HaveShifts && curCom != ComTypes.CNC_SEND_MOVE && !SRDVIG[2])
+            else if (!MovePending)
                 interp.logBlk();
 
             if (State == CNCStates.RUNNING && interp.curCadr < lbPrg.Items.Count)
@@ -380,6 +377,12 @@ namespace CNC
             zSamples.Enqueue(dz);
             while (zSamples.Count > cntZSpd1s + 1)
                 zSamples.Dequeue();
+        }
+
+        // Перемещение ждет выдачи, выдано без ответа или идет ("Буфер забит")
+        private bool MovePending
+        {
+            get { return fl_Move || interp.fl_HaveShifts || curCom == ComTypes.CNC_SEND_MOVE || SRDVIG[2]; }
         }
 
         /// <summary>
@@ -433,7 +436,7 @@ namespace CNC
             {
                 case CNCStates.RUNNING:
                     State = CNCStates.STOPPED;
-                    fl_MoveBreak = interp.fl_HaveShifts || curCom == ComTypes.CNC_SEND_MOVE || SRDVIG[2];
+                    fl_MoveBreak = MovePending;
                     interp.fl_HaveShifts = false;
                     StopAxis();
                     break;

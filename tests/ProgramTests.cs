@@ -172,6 +172,27 @@ namespace obtaNo.Tests
         }
 
         [Fact]
+        public void StopHoldsTheAxisAndContinueSendsTheTargetAgain()
+        {
+            Boxes.Answer(DialogResult.OK);
+            LinkCNC c = LinkCNC.Start();
+            c.MotorsOn();
+            c.LoadProgram(c.Program("G21 G1 Z-1 F60\nM02"));
+            c.Pusk();
+            c.Steps(5);
+            c.StopContinue();
+            c.Steps(5);
+            double z = c.Dev.dz;
+            c.Steps(5);
+            Assert.Equal(z, c.Dev.dz);
+            Assert.True(z < 0 && z > -1000);
+
+            c.StopContinue();
+            Assert.True(c.Run(() => c.State == CNCStates.IDLE));
+            Assert.Equal(-1000, c.Dev.dz);
+        }
+
+        [Fact]
         public void HaltAsksAndEndsTheProgram()
         {
             Boxes.Answer(DialogResult.OK);
