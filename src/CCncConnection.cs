@@ -64,7 +64,10 @@ namespace CNC
             portWorking = true;
 
             if (e.EventType == SerialData.Eof)
+            {
+                portWorking = false;
                 return;
+            }
 
             byte[] buffer = new byte[port.ReceivedBytesThreshold];
             try

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Ports;
+using System.Reflection;
 using System.Windows.Forms;
 using CNC;
 using CncDevice;
@@ -92,7 +94,16 @@ namespace obtaNo.Tests
 
         public void Answer(byte[] r) { DataIn(r); }
         public void Tick() { TimErrCountTick(); }
-        public void PortError(System.IO.Ports.SerialError e) { ErrorIn(e); }
+        public void PortError(SerialError e) { ErrorIn(e); }
+
+        // События порта в том виде, в каком их поднимает SerialPort
+        public void PortEvent(SerialData d) { port_DataReceived(port, Args<SerialDataReceivedEventArgs>(d)); }
+        public void PortEvent(SerialError e) { port_ErrorReceived(port, Args<SerialErrorReceivedEventArgs>(e)); }
+
+        static T Args<T>(object v)
+        {
+            return (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { v }, null);
+        }
 
         static void Assert(bool ok) { Xunit.Assert.True(ok); }
     }

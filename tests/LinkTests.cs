@@ -92,6 +92,11 @@ namespace obtaNo.Tests
             Assert.Equal(1, c.cErr.errHard);
             Assert.Equal(4, c.Sent.Count);
 
+            // Конец файла на порту не оставляет порт занятым: следующая ошибка порта учитывается
+            c.PortEvent(SerialData.Eof);
+            c.PortEvent(SerialError.Frame);
+            Assert.Equal(2, c.cErr.errHard);
+
             // Пока ответы приходят, счетчик потерь не растет
             for (int i = 0; i < 10; i++)
             {

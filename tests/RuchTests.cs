@@ -1,4 +1,7 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
+using brariTra;
 using CNC;
 using Xunit;
 
@@ -28,6 +31,17 @@ namespace obtaNo.Tests
 
             c.Move0();
             Assert.True(c.Run(() => c.dz == 0 && !c.SRDVIG[2]));
+
+            // Окно теряет фокус, пока удерживается стрелка: перемещение останавливается
+            using (Form1 f = new Form1())
+            {
+                f.cnc = c;
+                Call(f, "tbFocus_KeyDown", new KeyEventArgs(Keys.Up));
+                c.Steps(6);
+                Assert.True(c.SRDVIG[2]);
+                Call(f, "Form1_Deactivate", EventArgs.Empty);
+                Assert.True(c.Run(() => !c.SRDVIG[2], 20));
+            }
             c.RuchOff();
             Assert.False(c.RuchReg);
         }
@@ -83,6 +97,11 @@ namespace obtaNo.Tests
             c.Dev.ErrorCode = 3;
             c.Steps(4);
             Assert.Equal(new[] { "Подтверждение", "Ошибка" }, Boxes.Captions);
+        }
+
+        static void Call(Form1 f, string name, EventArgs e)
+        {
+            typeof(Form1).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, e });
         }
     }
 }

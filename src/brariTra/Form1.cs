@@ -37,7 +37,11 @@ namespace brariTra {
 	}
 
 	private void Form1_Deactivate(object sender, EventArgs e) {
-	    Form1_KeyUp(sender, new KeyEventArgs(Keys.Escape));
+	    // Удерживаемая стрелка ручного режима отпускается вместе с остальными кнопками
+	    Keys key=Keys.Escape;
+	    if(labUp.ImageIndex==3) key=Keys.Up;
+	    if(labDown.ImageIndex==1) key=Keys.Down;
+	    Form1_KeyUp(sender, new KeyEventArgs(key));
 	}
 	
 	private void InitForm() {
