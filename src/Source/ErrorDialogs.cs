@@ -10,8 +10,8 @@ namespace CNC.Errors
         {
             MessTypes mess_type = new MessTypes();
             string txt = "", caption = "";
-            MessageBoxButtons maxButtons = new MessageBoxButtons();
-            MessageBoxIcon icone = new MessageBoxIcon();
+            MessageBoxButtons buttons = new MessageBoxButtons();
+            MessageBoxIcon icon = new MessageBoxIcon();
 
             switch (msg)
             {
@@ -169,21 +169,21 @@ namespace CNC.Errors
                 #endregion
             }
 
-            maxButtons = MessageBoxButtons.OK;
-            icone = MessageBoxIcon.Hand;
+            buttons = MessageBoxButtons.OK;
+            icon = MessageBoxIcon.Hand;
 
             switch (mess_type)
             {
                 case MessTypes.WARNING:
-                    icone = MessageBoxIcon.Asterisk;
+                    icon = MessageBoxIcon.Asterisk;
                     break;
                 case MessTypes.QUESTION:
-                    maxButtons = MessageBoxButtons.YesNo;
-                    icone = MessageBoxIcon.Question;
+                    buttons = MessageBoxButtons.YesNo;
+                    icon = MessageBoxIcon.Question;
                     break;
             }
 
-            return MessageBox.Show(txt, caption, maxButtons, icone, MessageBoxDefaultButton.Button2);
+            return MessageBox.Show(txt, caption, buttons, icon, MessageBoxDefaultButton.Button2);
         }
     }
 }

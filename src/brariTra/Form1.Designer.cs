@@ -77,7 +77,7 @@ namespace brariTra {
 	    this.labGSPropKZ = new System.Windows.Forms.Label();
 	    this.label24 = new System.Windows.Forms.Label();
 	    this.labGSPropXX = new System.Windows.Forms.Label();
-	    this.z = new System.Windows.Forms.Label();
+	    this.labGSPropXXText = new System.Windows.Forms.Label();
 	    this.labGSPRX = new System.Windows.Forms.Label();
 	    this.label20 = new System.Windows.Forms.Label();
 	    this.labGSPKZ = new System.Windows.Forms.Label();
@@ -936,7 +936,7 @@ namespace brariTra {
 	    this.panGenStat.Controls.Add(this.labGSPropKZ);
 	    this.panGenStat.Controls.Add(this.label24);
 	    this.panGenStat.Controls.Add(this.labGSPropXX);
-	    this.panGenStat.Controls.Add(this.z);
+	    this.panGenStat.Controls.Add(this.labGSPropXXText);
 	    this.panGenStat.Controls.Add(this.labGSPRX);
 	    this.panGenStat.Controls.Add(this.label20);
 	    this.panGenStat.Controls.Add(this.labGSPKZ);
@@ -1056,17 +1056,17 @@ namespace brariTra {
 	    this.labGSPropXX.TabIndex = 7;
 	    this.labGSPropXX.Text = "0";
 	    // 
-	    // z
+	    // labGSPropXXText
 	    // 
-	    this.z.AutoSize = true;
-	    this.z.BackColor = System.Drawing.Color.Teal;
-	    this.z.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-	    this.z.ForeColor = System.Drawing.Color.Blue;
-	    this.z.Location = new System.Drawing.Point(343, 10);
-	    this.z.Name = "z";
-	    this.z.Size = new System.Drawing.Size(68, 18);
-	    this.z.TabIndex = 6;
-	    this.z.Text = "Проп ХХ";
+	    this.labGSPropXXText.AutoSize = true;
+	    this.labGSPropXXText.BackColor = System.Drawing.Color.Teal;
+	    this.labGSPropXXText.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+	    this.labGSPropXXText.ForeColor = System.Drawing.Color.Blue;
+	    this.labGSPropXXText.Location = new System.Drawing.Point(343, 10);
+	    this.labGSPropXXText.Name = "labGSPropXXText";
+	    this.labGSPropXXText.Size = new System.Drawing.Size(68, 18);
+	    this.labGSPropXXText.TabIndex = 6;
+	    this.labGSPropXXText.Text = "Проп ХХ";
 	    // 
 	    // labGSPRX
 	    // 
@@ -2518,7 +2518,7 @@ namespace brariTra {
 	private System.Windows.Forms.Label labGSPropKZ;
 	private System.Windows.Forms.Label label24;
 	private System.Windows.Forms.Label labGSPropXX;
-	private System.Windows.Forms.Label z;
+	private System.Windows.Forms.Label labGSPropXXText;
 	private System.Windows.Forms.Label labGSPRX;
 	private System.Windows.Forms.Label label20;
 	private System.Windows.Forms.Label labGSPKZ;

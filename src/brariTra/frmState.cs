@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CNC;
-using arColorBar;
+using ColorProgressBar;
 
 namespace brariTra {
     public class frmState:Form {
