@@ -216,11 +216,11 @@ namespace CNC
 				switch (lastDem)
 				{
 					case DimensionTypes.MM:
-						coef = (float)1000;
+						coef = 1000;
 						break;
 
 					case DimensionTypes.INCH:
-						coef = (float)25400;
+						coef = 25400;
 						break;
 				}
 

@@ -93,7 +93,7 @@ namespace CNC
 			bw.Write((int)G90);
 			bw.Write((int)Move);
 			bw.Write(Z);
-			bw.Write((int)M.Length);
+			bw.Write(M.Length);
 			for (int i = 0; i < M.Length; i++)
 				bw.Write(M[i]);
 			bw.Write(P);

@@ -8,10 +8,10 @@ namespace CNC.Errors
 
         public static DialogResult ShowMessage(CNCMessagesTypes msg)
         {
-            MessTypes mess_type = new MessTypes();
+            MessTypes mess_type = MessTypes.ERROR;
             string txt = "", caption = "";
-            MessageBoxButtons buttons = new MessageBoxButtons();
-            MessageBoxIcon icon = new MessageBoxIcon();
+            MessageBoxButtons buttons;
+            MessageBoxIcon icon;
 
             switch (msg)
             {

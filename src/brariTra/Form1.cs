@@ -605,7 +605,7 @@ namespace brariTra {
 	    }
 
 	    cnc.Gener.Params.Duration=tbGenT.Value;
-	    labGenT.Text=((float)tbGenT.Value/10d).ToString();
+	    labGenT.Text=(tbGenT.Value/10d).ToString();
 	    cnc.Gener.paramChanged++;
 	}
 
