@@ -109,6 +109,9 @@ namespace CNC
 				return rtoken;
 			}
 
+			// Любой другой символ - ошибка
+			rtoken.Type = TokenTypes.ERROR;
+			curPos++;
 			return rtoken;
 		}
 	}

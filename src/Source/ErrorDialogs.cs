@@ -175,7 +175,7 @@ namespace CNC.Errors
             switch (mess_type)
             {
                 case MessTypes.WARNING:
-                    icon = MessageBoxIcon.Asterisk;
+                    icon = MessageBoxIcon.Warning;
                     break;
                 case MessTypes.QUESTION:
                     buttons = MessageBoxButtons.YesNo;

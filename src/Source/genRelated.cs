@@ -189,6 +189,9 @@ namespace CNC.Gener
         // Инициализация параметров по умолчанию
         public genParams(string name) { Name = name; }
 
+        // Копия параметров: правка текущих параметров не меняет режим в таблице до сохранения
+        public genParams Copy() { return (genParams)MemberwiseClone(); }
+
         // Формирует буфер основных параметров генератора
         public byte[] CreateParamBuffer()
         {
@@ -349,7 +352,7 @@ namespace CNC.Gener
         // Синхронизирует текущие параметры с режимом
         public void changeRegime()
         {
-            Params = regParams[regNum];
+            Params = regParams[regNum].Copy();
             paramChanged++;
             propChanged++;
         }
@@ -364,7 +367,7 @@ namespace CNC.Gener
         // Сохраняет текущие параметры в режим
         public void SaveRegim()
         {
-            regParams[regNum] = Params;
+            regParams[regNum] = Params.Copy();
             SaveDataFile();
         }
         #endregion
@@ -474,12 +477,13 @@ namespace CNC.Gener
         {
             try
             {
-                FileStream fileData = File.Create(regFileName);
-                BinaryWriter bw = new BinaryWriter(fileData);
-                for (int i = 0; i < regParams.Length; i++)
-                    regParams[i].SaveToStream(bw);
-                bw.Flush();
-                bw.Close(); fileData.Close();
+                using (FileStream fileData = File.Create(regFileName))
+                using (BinaryWriter bw = new BinaryWriter(fileData))
+                {
+                    for (int i = 0; i < regParams.Length; i++)
+                        regParams[i].SaveToStream(bw);
+                    bw.Flush();
+                }
             }
             catch
             {

@@ -264,6 +264,7 @@ namespace brariTra {
 	private void labF1_Click(object sender, EventArgs e) {
 	    AboutBox about=new AboutBox();
 	    about.ShowDialog();
+	    about.Dispose();
 	}
 
 	/// <summary>
